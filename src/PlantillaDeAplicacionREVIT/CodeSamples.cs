@@ -11,7 +11,8 @@ using Autodesk.Revit.DB.Events;
 
 namespace PlantillaDeAplicacionREVIT
 {
-    class CodeSamples
+    [Transaction(TransactionMode.Manual)]
+    public class CodeSamples : IExternalCommand
     {
         public Result Execute(ExternalCommandData commandData, ref string message, ElementSet elements)
         {
